@@ -58,7 +58,7 @@ namespace Seaven
 
 			// The popup shows only when no gamepad is present, so any single connected gamepad
 			// hides it.
-			_disconnectedPopup.gameObject.SetActive(gamepadNb == 0);
+			_disconnectedPopup.SetActive(gamepadNb == 0);
 		}
 	}
 }

@@ -16,8 +16,6 @@ namespace UnityEngine
 	{
 		public bool activeSelf = true;
 
-		public GameObject gameObject => this;
-
 		public void SetActive(bool value)
 		{
 			activeSelf = value;
